@@ -125,6 +125,7 @@ namespace torneTec.FlexRayMM.FlexRayDataModel.Tests
             m_SuperUser.GetElement("Signal1").GetParameter("ShortName").Max = 8;
             IDataStructure destination = new DataStructure(new DataSet());
             m_SuperUser.CopyTo((IDataStructureSuperUser)destination);
+            m_SuperUser.CopyTo((IDataStructureSuperUser)destination);
 
             Assert.Equal(5, destination.Elements.Count);
             IElement signal = destination.GetElement("Signal1");
