@@ -198,8 +198,7 @@ namespace torneTec.FlexRayMM.FlexRayDataModel
             row["ParentId"] = parentId;
             row["ChildId"] = childId;
             m_Database.Tables[ConnectionTable].Rows.Add(row);
-            parent.RegisterChild(child);
-            child.RegisterParent(parent);
+            Register(parent, child);
         }
 
         /// <summary>Disconnects the two elements.</summary>
@@ -254,10 +253,7 @@ namespace torneTec.FlexRayMM.FlexRayDataModel
             }
             foreach (DataRow row in m_Database.Tables[ConnectionTable].Select())
             {
-                Element parent = m_Elements[(String)row["ParentId"]];
-                Element child = m_Elements[(String)row["ChildId"]];
-                parent.RegisterChild(child);
-                child.RegisterParent(parent);
+                Register(m_Elements[(String)row["ParentId"]], m_Elements[(String)row["ChildId"]]);
             }
             if (GetRootElement() == null)
             {
@@ -317,6 +313,12 @@ namespace torneTec.FlexRayMM.FlexRayDataModel
                     row.Delete();
                 }
             }
+        }
+
+        static void Register(Element parent, Element child)
+        {
+            parent.RegisterChild(child);
+            child.RegisterParent(parent);
         }
 
         static void Unregister(Element parent, Element child)
